@@ -20,21 +20,20 @@ namespace Plugin.Extension.LogEventSinks
             var message = logEvent.RenderMessage(_formatProvider);
 
             // Exception events must be tested before plain Error, or the exception would be
-            // dropped.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            // dropped. Fatal is logged like Error.
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
                 return;
             }
 
-            if (logEvent.Level == LogEventLevel.Error)
+            if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(message);
                 return;
             }
 
-            // Only Information maps to Info; Verbose, Debug, Warning and Fatal all fall through to
-            // Warn, so Fatal is never logged as an error.
+            // Only Information maps to Info; Verbose, Debug and Warning fall through to Warn.
             if (logEvent.Level == LogEventLevel.Information)
             {
                 PluginContext.Log.Info(message);
