@@ -28,6 +28,7 @@ public class IikoSinkTests
             logger.Error("error");
             logger.Error(new InvalidOperationException("declined"), "payment");
             logger.Fatal(new TimeoutException("server gone"), "shift");
+            logger.Fatal("fatal");
         });
         Assert.Equal(new[]
         {
@@ -37,6 +38,7 @@ public class IikoSinkTests
             "ERROR error",
             "ERROR payment System.InvalidOperationException: declined",
             "ERROR shift System.TimeoutException: server gone",
+            "ERROR fatal",
         }, lines);
     }
 
